@@ -95,6 +95,9 @@ namespace WpfApplication1
 
         private void MenuItem_Click_1(object sender, RoutedEventArgs e)
         {
+            foreach (StavkaRacuna stavkaRacuna in stavkeRacuna)
+                stavkaRacuna.Artikal = null;
+
             listView.ItemsSource = null;
             stavkeRacuna.Clear();
             lbl_UkunapRacun.Content = "Ukupno: 0 din.";
