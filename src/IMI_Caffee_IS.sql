@@ -23,7 +23,7 @@ GO
 CREATE TABLE [dbo].[Konobar] (
     [ID]       INT           NOT NULL,
     [Username] NVARCHAR (50) NOT NULL,
-    [Password] NVARCHAR (50) NULL,
+    [Password] NVARCHAR (50) COLLATE Latin1_General_CS_AS NULL,
     CONSTRAINT [PK_Konobar] PRIMARY KEY CLUSTERED ([ID] ASC)
 );
 GO
