@@ -258,7 +258,6 @@ namespace WpfApplication1
 				}
 			}
 		}
-		#region ImiCaffee
 
   public event PropertyChangingEventHandler PropertyChanging;
 		
@@ -291,7 +290,6 @@ namespace WpfApplication1
 			this.SendPropertyChanging();
 			entity.Artikal = null;
 		}
-        #endregion
     }
 	
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Konobar")]
@@ -396,7 +394,6 @@ namespace WpfApplication1
 				this._Racuns.Assign(value);
 			}
 		}
-  #region Konobar
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -428,7 +425,6 @@ namespace WpfApplication1
 			this.SendPropertyChanging();
 			entity.Konobar = null;
 		}
-        #endregion
     }
     
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Racun")]
@@ -574,7 +570,6 @@ namespace WpfApplication1
 				}
 			}
 		}
-		#region Racun
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -606,7 +601,6 @@ namespace WpfApplication1
 			this.SendPropertyChanging();
 			entity.Racun = null;
 		}
-        #endregion
     }
     
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.StavkaRacuna")]
@@ -801,7 +795,6 @@ namespace WpfApplication1
 				}
 			}
 		}
-		#region StavkaRacuna
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -821,7 +814,6 @@ namespace WpfApplication1
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
-        #endregion
     }
     
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TipArtikla")]
@@ -902,7 +894,6 @@ namespace WpfApplication1
 				this._Artikals.Assign(value);
 			}
 		}
-		#region TipArtikla
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -934,7 +925,6 @@ namespace WpfApplication1
 			this.SendPropertyChanging();
 			entity.TipArtikla = null;
 		}
-        #endregion
     }
 }
 #pragma warning restore 1591
