@@ -68,7 +68,7 @@ namespace WpfApplication1
                     select new { ime = st.Artikal.NazivArtikla, kolicina = st.Kolicina, cena = st.Artikal.Cena, ukupno = st.Kolicina * st.Artikal.Cena };
 
             listView.ItemsSource = q;
-            lbl_UkunapRacun.Content = stavkeRacuna.Sum(st => st.Kolicina * st.Artikal.Cena);
+            lbl_UkupanRacun.Content = stavkeRacuna.Sum(st => st.Kolicina * st.Artikal.Cena);
 
         }
 
@@ -85,7 +85,7 @@ namespace WpfApplication1
 
             listView.ItemsSource = null;
             stavkeRacuna.Clear();
-            lbl_UkunapRacun.Content = "Ukupno: 0 din.";
+            lbl_UkupanRacun.Content = "Ukupno: 0 din.";
         }
 
         private void MenuItem_Click(object sender, RoutedEventArgs e)
@@ -100,7 +100,7 @@ namespace WpfApplication1
 
             listView.ItemsSource = null;
             stavkeRacuna.Clear();
-            lbl_UkunapRacun.Content = "Ukupno: 0 din.";
+            lbl_UkupanRacun.Content = "Ukupno: 0 din.";
         }
 
         private void MenuItem_Click_2(object sender, RoutedEventArgs e)
